@@ -24,9 +24,9 @@ public class GamesAdvertisementBanner : MonoBehaviour
             if (!componentCheck && GamesAdvertisementPlugin.preLoadedImages.Count > 0)
             {
                 componentCheck = true;
-                bannerImage = gameObject.AddComponent<Image>() as Image;
+                bannerImage = gameObject.AddComponent<Image>();
                 bannerImage.preserveAspect = true;
-                Button btn = GetComponent<Button>() as Button;
+                Button btn = GetComponent<Button>();
                 btn.targetGraphic = bannerImage;
             }
             // An index past the end falls back to the last image.
