@@ -26,8 +26,7 @@ public class GamesAdvertisementBanner : MonoBehaviour
                 componentCheck = true;
                 bannerImage = gameObject.AddComponent<Image>();
                 bannerImage.preserveAspect = true;
-                Button btn = GetComponent<Button>();
-                btn.targetGraphic = bannerImage;
+                GetComponent<Button>().targetGraphic = bannerImage;
             }
             // An index past the end falls back to the last image.
             if (indexOfList >= GamesAdvertisementPlugin.preLoadedImages.Count)
